@@ -1,0 +1,5 @@
+using LexParserTools;
+public class AdditiveExpression : Expression
+{
+  public AdditiveExpression(Parser yyq) : base(yyq) { }
+}

@@ -1,0 +1,5 @@
+using LexParserTools;
+public class ErrorableExpression : Expression
+{
+  public ErrorableExpression(Parser yyq) : base(yyq) { }
+}

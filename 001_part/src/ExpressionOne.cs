@@ -1,0 +1,5 @@
+using LexParserTools;
+public class ExpressionOne : Expression
+{
+  public ExpressionOne(Parser yyq) : base(yyq) { }
+}

@@ -1,0 +1,5 @@
+using LexParserTools;
+public class ExpressionThree : Expression
+{
+  public ExpressionThree(Parser yyq) : base(yyq) { }
+}

@@ -1,0 +1,5 @@
+using LexParserTools;
+public class GroupedExpression : Expression
+{
+  public GroupedExpression(Parser yyq) : base(yyq) { }
+}

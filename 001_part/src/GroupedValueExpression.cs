@@ -1,0 +1,8 @@
+using LexParserTools;
+public class GroupedValueExpression : GroupedExpression
+{
+  public GroupedValueExpression(Parser yyq) : base(yyq) {
+    // Slot 1 is the inner expression, between the two slots around it.
+    yylval = ((Expression)yyq.StackAt(1).m_value);
+  }
+}

@@ -1,0 +1,5 @@
+using LexParserTools;
+public class NegatedExpression : Expression
+{
+  public NegatedExpression(Parser yyq) : base(yyq) { }
+}
