@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 using LexParserTools;
 using Model_Syntakstrae;
 
@@ -63,6 +64,17 @@ namespace ParserLibrary {
         public Koereplan_2(Parser yyq) : base(yyq) { }
     }
     /// <summary>
+    /// Koereplan -> Rutenr FlereAfgange. Its departures are in the current timetable already; this
+    /// numbers it, adds it to the region and starts a new current timetable.
+    /// </summary>
+    public class Koereplan_2_1 : Koereplan_2 {
+        public Koereplan_2_1(Parser yyq) : base(yyq) {
+            Session.aktuelKoereplan.Nr = int.Parse(Regex.Match(((TOKEN)yyq.StackAt(1).m_value).yytext, "[0-9]+").Value);
+            Session.aktuelRegionsKoereplan.TilfoejKoereplan(Session.aktuelKoereplan);
+            Session.aktuelKoereplan = new Model_Syntakstrae.Koereplan();
+        }
+    }
+    /// <summary>
     /// This node holds one or more departures. Its "_1" to "_4" subclasses are the alternatives for
     /// building that sequence.
     /// </summary>
@@ -103,12 +115,24 @@ namespace ParserLibrary {
     public class Afgang_2 : Afgang {
         public Afgang_2(Parser yyq) : base(yyq) { }
     }
+    /// <summary>
+    /// Afgang -> ByNavn Tidspunkt. Adds the departure to the current timetable.
+    /// </summary>
+    public class Afgang_2_1 : Afgang_2 {
+        public Afgang_2_1(Parser yyq) : base(yyq) {
+            string[] tid = ((TOKEN)yyq.StackAt(0).m_value).yytext.Split(':');
+            Model_Syntakstrae.Afgang afgang = new Model_Syntakstrae.Afgang();
+            afgang.Bynavn = ((TOKEN)yyq.StackAt(1).m_value).yytext;
+            afgang.Time = int.Parse(tid[0]);
+            afgang.Minut = int.Parse(tid[1]);
+            Session.aktuelKoereplan.TilfoejAfgang(afgang);
+        }
+    }
     public class yysyntax : YyParser {
         /// <summary>
         /// Every action number falls through to the default, so reductions run no semantic code and
         /// return null. The tree is then made only of the nodes built through the factories below.
-        /// Code that fills Session has to walk that tree itself, because no action writes to
-        /// Session.
+        /// Session is filled by the constructors of Afgang_2_1 and Koereplan_2_1, not by an action.
         /// </summary>
         public override Object Action(Parser yyq, SYMBOL yysym, int yyact) {
             switch (yyact) {
