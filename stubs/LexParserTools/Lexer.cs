@@ -13,7 +13,7 @@ namespace LexParserTools
   /// <summary>The token rules of a lexer, added in order by the generated yytokens.</summary>
   public class YyLexer
   {
-    public ErrorHandler erh;
+    internal ErrorHandler erh;
     internal List<KeyValuePair<Regex, TCreator>> rules = new List<KeyValuePair<Regex, TCreator>>();
     public YyLexer(ErrorHandler eh) { erh = eh; }
     protected void Rule(string pattern, TCreator make)
@@ -24,7 +24,7 @@ namespace LexParserTools
 
   public class Lexer : IEnumerable<TOKEN>
   {
-    public YyLexer tokens;
+    internal YyLexer tokens;
     string m_buf = "";
     int m_next;
     internal string yytext;
@@ -33,7 +33,7 @@ namespace LexParserTools
     public void Start(TextReader inFile) { m_buf = inFile.ReadToEnd(); m_next = 0; }
 
     /// <summary>The next token, or null at the end: the longest match wins, the first rule on a tie.</summary>
-    public TOKEN Next()
+    internal TOKEN Next()
     {
       while (m_next < m_buf.Length)
       {

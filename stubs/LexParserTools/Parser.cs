@@ -92,8 +92,8 @@ namespace LexParserTools
 
   public class Parser
   {
-    public YyParser m_symbols;
-    public Lexer m_lexer;
+    YyParser m_symbols;
+    Lexer m_lexer;
     List<StackEntry> m_stack = new List<StackEntry>();
     /// <summary>How many entries the rule being reduced pops; its node is built while they are on the stack.</summary>
     internal int m_depth;

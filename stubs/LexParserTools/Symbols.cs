@@ -14,9 +14,9 @@ namespace LexParserTools
   /// <summary>Built with true it throws the errors handed to it; with false it prints them.</summary>
   public class ErrorHandler
   {
-    public bool throwExceptions;
+    bool throwExceptions;
     public ErrorHandler(bool throwExceptions) { this.throwExceptions = throwExceptions; }
-    public void Error(CSToolsException e)
+    internal void Error(CSToolsException e)
     {
       if (throwExceptions) throw e;
       Console.WriteLine("Error " + e.nError + ": " + e.Message);
