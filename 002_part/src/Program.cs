@@ -17,10 +17,10 @@ public class Program
 
         Parser p = new syntax();
         // StreamReader of disk file for use as parser input
-        StreamReader sr = new StreamReader(inPath);
-
-        // Lex and parse input, build/semantic analysis parse tree
-        SYMBOL parseTreeRoot = p.Parse(sr);
+        SYMBOL parseTreeRoot;
+        using (StreamReader sr = new StreamReader(inPath))
+            // Lex and parse input, build/semantic analysis parse tree
+            parseTreeRoot = p.Parse(sr);
 
         // Concrete Syntax Tree gennemløb
         Console.WriteLine("Gennemløb af parsertræ");

@@ -15,7 +15,8 @@ public class Program
             }
             // The reader is opened inside the try, so a missing or unreadable file is reported
             // through the same Danish error message as a scanning failure.
-            m_LexAnalyser.Start(new System.IO.StreamReader(filename));
+            using System.IO.StreamReader reader = new System.IO.StreamReader(filename);
+            m_LexAnalyser.Start(reader);
             // For testing, we simply enumerate all tokens...
             foreach (LexParserTools.TOKEN t in m_LexAnalyser)
             {
