@@ -1,5 +1,5 @@
 using LexParserTools;
-public class InvalidExpression : ErrorableExpression
+public class InvalidExpression : MultiplicativeExpression
 {
   public InvalidExpression(Parser yyq) : base(yyq) { 
     // Reducing this rule always aborts the parse with error code 3.

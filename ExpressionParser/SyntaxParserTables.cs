@@ -18,7 +18,7 @@ public class SyntaxParserTables : YyParser
   }
 
   public class ProgramStatement : Start { public ProgramStatement(Parser yyq) : base(yyq) { } }
-  public class AssignmentExpression : Expression { public AssignmentExpression(Parser yyq) : base(yyq) { } }
+  public class ExpressionSeven : Expression { public ExpressionSeven(Parser yyq) : base(yyq) { } }
   public SyntaxParserTables()
   {
     // Encoded parse tables read by the YyParser base; their layout must stay in step with the
@@ -97,11 +97,11 @@ public class SyntaxParserTables : YyParser
   /// </summary>
   public static object E_2_1_factory(Parser yyp) { return new SumExpression(yyp); }
   public static object S_1_factory(Parser yyp) { return new SyntaxParserTables.ProgramStatement(yyp); }
-  public static object E_7_factory(Parser yyp) { return new SyntaxParserTables.AssignmentExpression(yyp); }
+  public static object E_7_factory(Parser yyp) { return new SyntaxParserTables.ExpressionSeven(yyp); }
   public static object E_6_1_factory(Parser yyp) { return new GroupedValueExpression(yyp); }
   public static object E_6_factory(Parser yyp) { return new GroupedExpression(yyp); }
-  public static object E_5_factory(Parser yyp) { return new NegatedExpression(yyp); }
-  public static object E_4_factory(Parser yyp) { return new ErrorableExpression(yyp); }
+  public static object E_5_factory(Parser yyp) { return new ExpressionFive(yyp); }
+  public static object E_4_factory(Parser yyp) { return new MultiplicativeExpression(yyp); }
   public static object E_3_factory(Parser yyp) { return new ExpressionThree(yyp); }
   public static object E_factory(Parser yyp) { return new Expression(yyp); }
   public static object E_2_factory(Parser yyp) { return new AdditiveExpression(yyp); }

@@ -1,5 +1,0 @@
-using LexParserTools;
-public class ErrorableExpression : Expression
-{
-  public ErrorableExpression(Parser yyq) : base(yyq) { }
-}

@@ -1,0 +1,5 @@
+using LexParserTools;
+public class ExpressionFive : Expression
+{
+  public ExpressionFive(Parser yyq) : base(yyq) { }
+}

@@ -1,0 +1,5 @@
+using LexParserTools;
+public class MultiplicativeExpression : Expression
+{
+  public MultiplicativeExpression(Parser yyq) : base(yyq) { }
+}

@@ -1,5 +1,0 @@
-using LexParserTools;
-public class NegatedExpression : Expression
-{
-  public NegatedExpression(Parser yyq) : base(yyq) { }
-}
