@@ -3,6 +3,6 @@ public class GroupedValueExpression : GroupedExpression
 {
   public GroupedValueExpression(Parser yyq) : base(yyq) {
     // Slot 1 is the inner expression, between the two slots around it.
-    yylval = ((Expression)yyq.StackAt(1).m_value);
+    yylval = yyq.StackAt(1).m_value;
   }
 }

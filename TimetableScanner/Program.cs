@@ -21,7 +21,7 @@ public class Program
             foreach (LexParserTools.TOKEN t in m_LexAnalyser)
             {
                 Console.WriteLine("{0} {1} {2}", t.Pos,
-                    ((LexParserTools.SYMBOL)(t)).yyname, t.yytext);
+                    t.yyname, t.yytext);
             }
         }
         catch (Exception e)
