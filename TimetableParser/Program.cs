@@ -3,8 +3,6 @@ using System.IO;
 using LexParserTools;
 using ParserLibrary;
 
-using Model_Syntakstrae;
-
 public class Program
 {
     public static void Main(string[] argv)
@@ -32,8 +30,7 @@ public class Program
         Console.WriteLine("\r\n\r\nGennemløb af opbygget model-medlemsliste (kodegenereret != parsertræ)");
         // The model is read from static session state, not from the parse result, so it reflects
         // whatever the parse stored there; it is read even when the parse returned null.
-        RegionsKoereplan region = Session.aktuelRegionsKoereplan;
-        region.Udskriv();
+        Session.aktuelRegionsKoereplan.Udskriv();
 
         // Keeps the console open until Enter is pressed.
         Console.ReadLine();
