@@ -102,7 +102,7 @@ namespace ParserLibrary {
         public FlereAfgange_4_1(Parser yyq) : base(yyq) { }
     }
     /// <summary>
-    /// This is the node for one departure, which has a route number, a place name and a time.
+    /// This is the node for one departure, which has a place name and a time.
     /// </summary>
     public class Afgang : SYMBOL {
         public Afgang(Parser yyq) : base(yyq) { }
@@ -280,8 +280,8 @@ namespace ParserLibrary {
 	/// </summary>
 	public class syntax : Parser {
 		/// <summary>
-		/// The default constructor uses the tables from yysyntax together with a lexer that has no
-		/// error handler.
+		/// The default constructor uses the tables from yysyntax together with a lexer whose
+		/// error handler prints the errors.
 		/// </summary>
 		public syntax() : base(new yysyntax(),new tokens()){}
 		/// <summary>
