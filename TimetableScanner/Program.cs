@@ -6,7 +6,7 @@ public class Program
     {
         try
         {
-            LexParserTools.Lexer m_LexAnalyser = new tokens();
+            LexParserTools.Lexer lexAnalyser = new tokens();
             // The default path is relative to the working directory, two levels up.
             String filename = "..\\..\\input.txt";
             if (argv.Length > 0)
@@ -16,9 +16,9 @@ public class Program
             // The reader is opened inside the try, so a missing or unreadable file is reported
             // through the same Danish error message as a scanning failure.
             using System.IO.StreamReader reader = new System.IO.StreamReader(filename);
-            m_LexAnalyser.Start(reader);
+            lexAnalyser.Start(reader);
             // For testing, we simply enumerate all tokens...
-            foreach (LexParserTools.TOKEN t in m_LexAnalyser)
+            foreach (LexParserTools.TOKEN t in lexAnalyser)
             {
                 Console.WriteLine("{0} {1} {2}", t.Pos,
                     t.yyname, t.yytext);
